@@ -1,0 +1,76 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace App.Grpc.Protobuf.VelvoTra.v1 {
+
+  /// <summary>Holder for reflection information generated from api/velvotra/v1/assetmoves-v1.proto</summary>
+  public static class AssetmovesV1Reflection {
+    #region Descriptor
+    /// <summary>File descriptor for api/velvotra/v1/assetmoves-v1.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // Callers use this descriptor for reflection over the service's methods and message types.
+      get { return descriptor; }
+    }
+    /// <summary>
+    /// Assigned only in the static constructor; never null once Descriptor is read.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// The static constructor runs once, before the first access to Descriptor, so the descriptor
+    /// is built lazily and the dependency descriptors it reads are initialized first.
+    /// </summary>
+    static AssetmovesV1Reflection() {
+      // The base64 text is a serialized FileDescriptorProto for this service; it must stay
+      // byte-for-byte identical to what protoc emitted, since any change breaks parsing or yields
+      // a descriptor that no longer matches the server.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CiZhcGkvc2FuZWRhc3NldHMvdjEvYXNzZXRtb3Zlcy12MS5wcm90bxISYXBp",
+            "LnNhbmVkYXNzZXRzLnYxGithcGkvc2FuZWRhc3NldHMvdjEvYXNzZXRtb3Zl",
+            "cy12MS1kdG9zLnByb3RvGh9hcGkvY29tbW9uL3YxL2NvbW1vbi1kdG9zLnBy",
+            "b3RvMv8ICgxBc3NldE1vdmVzVjESYAoDQWRkEisuYXBpLnNhbmVkYXNzZXRz",
+            "LnYxLmR0by5BZGRBc3NldE1vdmVzUmVxRHRvGiwuYXBpLnNhbmVkYXNzZXRz",
+            "LnYxLmR0by5Bc3NldE1vdmVzUmVzTWVzc2FnZRJmCgZVcGRhdGUSLi5hcGku",
+            "c2FuZWRhc3NldHMudjEuZHRvLlVwZGF0ZUFzc2V0TW92ZXNSZXFEdG8aLC5h",
+            "cGkuc2FuZWRhc3NldHMudjEuZHRvLkFzc2V0TW92ZXNSZXNNZXNzYWdlEmEK",
+            "BkRlbGV0ZRIpLmFwaS5jb21tb24udjEuZHRvLkNvbW1vbkFjdGlvbkJ5SWRS",
+            "ZXFEdG8aLC5hcGkuc2FuZWRhc3NldHMudjEuZHRvLkFzc2V0TW92ZXNSZXNN",
+            "ZXNzYWdlEmIKB0dldEJ5SWQSKS5hcGkuY29tbW9uLnYxLmR0by5Db21tb25B",
+            "Y3Rpb25CeUlkUmVxRHRvGiwuYXBpLnNhbmVkYXNzZXRzLnYxLmR0by5Bc3Nl",
+            "dE1vdmVzUmVzTWVzc2FnZRJhCgZHZXRBbGwSJS5hcGkuY29tbW9uLnYxLmR0",
+            "by5Db21tb25HZXRBbGxSZXFEdG8aMC5hcGkuc2FuZWRhc3NldHMudjEuZHRv",
+            "LkFzc2V0TW92ZXNMaXN0UmVzTWVzc2FnZRJjCgdHZXRQYWdlEiYuYXBpLmNv",
+            "bW1vbi52MS5kdG8uQ29tbW9uR2V0UGFnZVJlcUR0bxowLmFwaS5zYW5lZGFz",
+            "c2V0cy52MS5kdG8uQXNzZXRNb3Zlc1BhZ2VSZXNNZXNzYWdlEmgKCEdldEJ5",
+            "SWRzEiouYXBpLmNvbW1vbi52MS5kdG8uQ29tbW9uQWN0aW9uQnlJZHNSZXFE",
+            "dG8aMC5hcGkuc2FuZWRhc3NldHMudjEuZHRvLkFzc2V0TW92ZXNMaXN0UmVz",
+            "TWVzc2FnZRJoCg1Mb29rdXBHZXRCeUlkEikuYXBpLmNvbW1vbi52MS5kdG8u",
+            "Q29tbW9uQWN0aW9uQnlJZFJlcUR0bxosLmFwaS5jb21tb24udjEuZHRvLkNv",
+            "bW1vbkxvb2t1cFJlc0R0b01lc3NhZ2USaQoNTG9va3VwR2V0UGFnZRImLmFw",
+            "aS5jb21tb24udjEuZHRvLkNvbW1vbkdldFBhZ2VSZXFEdG8aMC5hcGkuY29t",
+            "bW9uLnYxLmR0by5Db21tb25Mb29rdXBQYWdlUmVzRHRvTWVzc2FnZRJnCgxM",
+            "b29rdXBHZXRBbGwSJS5hcGkuY29tbW9uLnYxLmR0by5Db21tb25HZXRBbGxS",
+            "ZXFEdG8aMC5hcGkuY29tbW9uLnYxLmR0by5Db21tb25Mb29rdXBMaXN0UmVz",
+            "RHRvTWVzc2FnZRJuCg5Mb29rdXBHZXRCeUlkcxIqLmFwaS5jb21tb24udjEu",
+            "ZHRvLkNvbW1vbkFjdGlvbkJ5SWRzUmVxRHRvGjAuYXBpLmNvbW1vbi52MS5k",
+            "dG8uQ29tbW9uTG9va3VwTGlzdFJlc0R0b01lc3NhZ2VCdaoCIEFwcC5HcnBj",
+            "LlByb3RvYnVmLlNhbmVkQXNzZXRzLnYxygIgQXBwXEdycGNcUHJvdG9idWZc",
+            "U2FuZWRBc3NldHNcdjHiAixBcHBcR3JwY1xQcm90b2J1ZlxTYW5lZEFzc2V0",
+            "c1x2MVxHUEJNZXRhZGF0YWIGcHJvdG8z"));
+      // The dependency array must list the descriptors of every file this one imports, in import
+      // order; FromGeneratedCode resolves the service's request and response types against them
+      // and throws if one is absent or out of order.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetmovesV1DtosReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, null));
+    }
+    #endregion
+  }
+}
+
+#endregion Designer generated code

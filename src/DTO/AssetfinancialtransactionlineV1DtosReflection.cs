@@ -1,0 +1,168 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace App.Grpc.Protobuf.VelvoTra.v1.DTO {
+
+  /// <summary>Holder for reflection information generated from api/velvotra/v1/assetfinancialtransactionline-v1-dtos.proto</summary>
+  public static class AssetfinancialtransactionlineV1DtosReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for api/velvotra/v1/assetfinancialtransactionline-v1-dtos.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static AssetfinancialtransactionlineV1DtosReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Cj5hcGkvc2FuZWRhc3NldHMvdjEvYXNzZXRmaW5hbmNpYWx0cmFuc2FjdGlv",
+            "bmxpbmUtdjEtZHRvcy5wcm90bxIWYXBpLnNhbmVkYXNzZXRzLnYxLmR0bxof",
+            "Z29vZ2xlL3Byb3RvYnVmL3RpbWVzdGFtcC5wcm90bxoeZ29vZ2xlL3Byb3Rv",
+            "YnVmL3dyYXBwZXJzLnByb3RvGh9hcGkvY29tbW9uL3YxL2NvbW1vbi1kdG9z",
+            "LnByb3RvGhxnb29nbGUvcHJvdG9idWYvc3RydWN0LnByb3RvGiZhcGkvY29t",
+            "bW9uL2ZpbmFuY2lhbC9jb21tb24tZW51bS5wcm90byKpCgomQWRkQXNzZXRG",
+            "aW5hbmNpYWxUcmFuc2FjdGlvbkxpbmVSZXFEdG8SKAoCaWQYASABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSMwoNdHJhbnNhY3Rpb25JZBgC",
+            "IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRJFChF0cmFuc2Fj",
+            "dGlvblN0YXR1cxgDIAEoDjIqLmFwaS5jb21tb24uZmluYW5jaWFsLkZpbmFu",
+            "Y2lhbEVudHJ5U3RhdHVzEjUKD3RyYW5zYWN0aW9uVHlwZRgEIAEoCzIcLmdv",
+            "b2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIzCg10cmFuc2FjdGlvbk5vGAUg",
+            "ASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEiwKBmxpbmVObxgG",
+            "IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIvCglhY2NvdW50",
+            "SWQYByABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSMQoLYWNj",
+            "b3VudENvZGUYCCABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUS",
+            "MgoMY3VycmVuY3lDb2RlGAkgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmlu",
+            "Z1ZhbHVlEi4KBGRyQ3IYCiABKA4yIC5hcGkuY29tbW9uLmZpbmFuY2lhbC5E",
+            "ck9yQ3JTaWRlEg4KBmFtb3VudBgLIAEoARIUCgxleGNoYW5nZVJhdGUYDCAB",
+            "KAESEwoLbG9jYWxBbW91bnQYDSABKAESKgoEbmFtZRgOIAEoCzIcLmdvb2ds",
+            "ZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIvCglhc3NldENvZGUYECABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSKgoEZGltMRgRIAEoCzIcLmdv",
+            "b2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIqCgRkaW0yGBIgASgLMhwuZ29v",
+            "Z2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEioKBGRpbTMYEyABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUSKgoEZGltNBgUIAEoCzIcLmdvb2ds",
+            "ZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIqCgRkaW01GBUgASgLMhwuZ29vZ2xl",
+            "LnByb3RvYnVmLlN0cmluZ1ZhbHVlEjMKD3RyYW5zYWN0aW9uRGF0ZRgWIAEo",
+            "CzIaLmdvb2dsZS5wcm90b2J1Zi5UaW1lc3RhbXASLAoIcG9zdGVkQXQYFyAB",
+            "KAsyGi5nb29nbGUucHJvdG9idWYuVGltZXN0YW1wEi0KB2JhdGNoSWQYGCAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSMwoNY29ycmVsYXRp",
+            "b25JZBgZIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIxCgty",
+            "ZWZlcmVuY2VJZBgzIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1",
+            "ZRI2ChByZWZlcmVuY2VHcm91cElkGDggASgLMhwuZ29vZ2xlLnByb3RvYnVm",
+            "LlN0cmluZ1ZhbHVlEiQKBG1ldGEYZCABKAsyFi5nb29nbGUucHJvdG9idWYu",
+            "VmFsdWUSKwoKcHJvcGVydGllcxhuIAEoCzIXLmdvb2dsZS5wcm90b2J1Zi5T",
+            "dHJ1Y3Qi6AoKKVVwZGF0ZUFzc2V0RmluYW5jaWFsVHJhbnNhY3Rpb25MaW5l",
+            "UmVxRHRvEgoKAmlkGAEgASgJEjMKDXRyYW5zYWN0aW9uSWQYAiABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSRQoRdHJhbnNhY3Rpb25TdGF0",
+            "dXMYAyABKA4yKi5hcGkuY29tbW9uLmZpbmFuY2lhbC5GaW5hbmNpYWxFbnRy",
+            "eVN0YXR1cxI1Cg90cmFuc2FjdGlvblR5cGUYBCABKAsyHC5nb29nbGUucHJv",
+            "dG9idWYuU3RyaW5nVmFsdWUSMwoNdHJhbnNhY3Rpb25ObxgFIAEoCzIcLmdv",
+            "b2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIsCgZsaW5lTm8YBiABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSLwoJYWNjb3VudElkGAcgASgL",
+            "MhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjEKC2FjY291bnRDb2Rl",
+            "GAggASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjIKDGN1cnJl",
+            "bmN5Q29kZRgJIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIu",
+            "CgRkckNyGAogASgOMiAuYXBpLmNvbW1vbi5maW5hbmNpYWwuRHJPckNyU2lk",
+            "ZRIsCgZhbW91bnQYCyABKAsyHC5nb29nbGUucHJvdG9idWYuRG91YmxlVmFs",
+            "dWUSMgoMZXhjaGFuZ2VSYXRlGAwgASgLMhwuZ29vZ2xlLnByb3RvYnVmLkRv",
+            "dWJsZVZhbHVlEjEKC2xvY2FsQW1vdW50GA0gASgLMhwuZ29vZ2xlLnByb3Rv",
+            "YnVmLkRvdWJsZVZhbHVlEioKBG5hbWUYDiABKAsyHC5nb29nbGUucHJvdG9i",
+            "dWYuU3RyaW5nVmFsdWUSLwoJYXNzZXRDb2RlGBAgASgLMhwuZ29vZ2xlLnBy",
+            "b3RvYnVmLlN0cmluZ1ZhbHVlEioKBGRpbTEYESABKAsyHC5nb29nbGUucHJv",
+            "dG9idWYuU3RyaW5nVmFsdWUSKgoEZGltMhgSIAEoCzIcLmdvb2dsZS5wcm90",
+            "b2J1Zi5TdHJpbmdWYWx1ZRIqCgRkaW0zGBMgASgLMhwuZ29vZ2xlLnByb3Rv",
+            "YnVmLlN0cmluZ1ZhbHVlEioKBGRpbTQYFCABKAsyHC5nb29nbGUucHJvdG9i",
+            "dWYuU3RyaW5nVmFsdWUSKgoEZGltNRgVIAEoCzIcLmdvb2dsZS5wcm90b2J1",
+            "Zi5TdHJpbmdWYWx1ZRIzCg90cmFuc2FjdGlvbkRhdGUYFiABKAsyGi5nb29n",
+            "bGUucHJvdG9idWYuVGltZXN0YW1wEiwKCHBvc3RlZEF0GBcgASgLMhouZ29v",
+            "Z2xlLnByb3RvYnVmLlRpbWVzdGFtcBItCgdiYXRjaElkGBggASgLMhwuZ29v",
+            "Z2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjMKDWNvcnJlbGF0aW9uSWQYGSAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSMQoLcmVmZXJlbmNl",
+            "SWQYMyABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSNgoQcmVm",
+            "ZXJlbmNlR3JvdXBJZBg4IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRIkCgRtZXRhGGQgASgLMhYuZ29vZ2xlLnByb3RvYnVmLlZhbHVlEisK",
+            "CnByb3BlcnRpZXMYbiABKAsyFy5nb29nbGUucHJvdG9idWYuU3RydWN0Im8K",
+            "JEFzc2V0RmluYW5jaWFsVHJhbnNhY3Rpb25MaW5lTGlzdFJlcxJHCgVpdGVt",
+            "cxgBIAMoCzI4LmFwaS5zYW5lZGFzc2V0cy52MS5kdG8uQXNzZXRGaW5hbmNp",
+            "YWxUcmFuc2FjdGlvbkxpbmVSZXMi5woKIEFzc2V0RmluYW5jaWFsVHJhbnNh",
+            "Y3Rpb25MaW5lUmVzEgoKAmlkGAEgASgJEjMKDXRyYW5zYWN0aW9uSWQYAiAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSRQoRdHJhbnNhY3Rp",
+            "b25TdGF0dXMYAyABKA4yKi5hcGkuY29tbW9uLmZpbmFuY2lhbC5GaW5hbmNp",
+            "YWxFbnRyeVN0YXR1cxI1Cg90cmFuc2FjdGlvblR5cGUYBCABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUSMwoNdHJhbnNhY3Rpb25ObxgFIAEo",
+            "CzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIsCgZsaW5lTm8YBiAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSLwoJYWNjb3VudElk",
+            "GAcgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjEKC2FjY291",
+            "bnRDb2RlGAggASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjIK",
+            "DGN1cnJlbmN5Q29kZRgJIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRIuCgRkckNyGAogASgOMiAuYXBpLmNvbW1vbi5maW5hbmNpYWwuRHJP",
+            "ckNyU2lkZRIOCgZhbW91bnQYCyABKAESFAoMZXhjaGFuZ2VSYXRlGAwgASgB",
+            "EhMKC2xvY2FsQW1vdW50GA0gASgBEioKBG5hbWUYDiABKAsyHC5nb29nbGUu",
+            "cHJvdG9idWYuU3RyaW5nVmFsdWUSLwoJYXNzZXRDb2RlGBAgASgLMhwuZ29v",
+            "Z2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEioKBGRpbTEYESABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUSKgoEZGltMhgSIAEoCzIcLmdvb2ds",
+            "ZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIqCgRkaW0zGBMgASgLMhwuZ29vZ2xl",
+            "LnByb3RvYnVmLlN0cmluZ1ZhbHVlEioKBGRpbTQYFCABKAsyHC5nb29nbGUu",
+            "cHJvdG9idWYuU3RyaW5nVmFsdWUSKgoEZGltNRgVIAEoCzIcLmdvb2dsZS5w",
+            "cm90b2J1Zi5TdHJpbmdWYWx1ZRIzCg90cmFuc2FjdGlvbkRhdGUYFiABKAsy",
+            "Gi5nb29nbGUucHJvdG9idWYuVGltZXN0YW1wEiwKCHBvc3RlZEF0GBcgASgL",
+            "MhouZ29vZ2xlLnByb3RvYnVmLlRpbWVzdGFtcBItCgdiYXRjaElkGBggASgL",
+            "MhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjMKDWNvcnJlbGF0aW9u",
+            "SWQYGSABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSMQoLcmVm",
+            "ZXJlbmNlSWQYMyABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUS",
+            "NgoQcmVmZXJlbmNlR3JvdXBJZBg4IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5T",
+            "dHJpbmdWYWx1ZRIkCgRtZXRhGGQgASgLMhYuZ29vZ2xlLnByb3RvYnVmLlZh",
+            "bHVlEjAKCmNyZWF0ZWRfYnkYZyABKAsyHC5nb29nbGUucHJvdG9idWYuU3Ry",
+            "aW5nVmFsdWUSLgoKY3JlYXRlZF9hdBhsIAEoCzIaLmdvb2dsZS5wcm90b2J1",
+            "Zi5UaW1lc3RhbXASKwoKcHJvcGVydGllcxhuIAEoCzIXLmdvb2dsZS5wcm90",
+            "b2J1Zi5TdHJ1Y3QiugIKJ0Fzc2V0RmluYW5jaWFsVHJhbnNhY3Rpb25MaW5l",
+            "UmVzTWVzc2FnZRIOCgZzdGF0dXMYASABKAUSKwoFdGl0bGUYAiABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSWwoGZXJyb3JzGAMgAygLMksu",
+            "YXBpLnNhbmVkYXNzZXRzLnYxLmR0by5Bc3NldEZpbmFuY2lhbFRyYW5zYWN0",
+            "aW9uTGluZVJlc01lc3NhZ2UuRXJyb3JzRW50cnkSRgoEZGF0YRgEIAEoCzI4",
+            "LmFwaS5zYW5lZGFzc2V0cy52MS5kdG8uQXNzZXRGaW5hbmNpYWxUcmFuc2Fj",
+            "dGlvbkxpbmVSZXMaLQoLRXJyb3JzRW50cnkSCwoDa2V5GAEgASgJEg0KBXZh",
+            "bHVlGAIgASgJOgI4ASLGAgorQXNzZXRGaW5hbmNpYWxUcmFuc2FjdGlvbkxp",
+            "bmVMaXN0UmVzTWVzc2FnZRIOCgZzdGF0dXMYASABKAUSKwoFdGl0bGUYAiAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSXwoGZXJyb3JzGAMg",
+            "AygLMk8uYXBpLnNhbmVkYXNzZXRzLnYxLmR0by5Bc3NldEZpbmFuY2lhbFRy",
+            "YW5zYWN0aW9uTGluZUxpc3RSZXNNZXNzYWdlLkVycm9yc0VudHJ5EkoKBGRh",
+            "dGEYBCABKAsyPC5hcGkuc2FuZWRhc3NldHMudjEuZHRvLkFzc2V0RmluYW5j",
+            "aWFsVHJhbnNhY3Rpb25MaW5lTGlzdFJlcxotCgtFcnJvcnNFbnRyeRILCgNr",
+            "ZXkYASABKAkSDQoFdmFsdWUYAiABKAk6AjgBIqoBCiRBc3NldEZpbmFuY2lh",
+            "bFRyYW5zYWN0aW9uTGluZVBhZ2VSZXMSRwoFaXRlbXMYASADKAsyOC5hcGku",
+            "c2FuZWRhc3NldHMudjEuZHRvLkFzc2V0RmluYW5jaWFsVHJhbnNhY3Rpb25M",
+            "aW5lUmVzEjkKCHBhZ2VJbmZvGAIgASgLMicuYXBpLmNvbW1vbi52MS5kdG8u",
+            "Q29tbW9uUGFnZUluZm9SZXNEdG8ixgIKK0Fzc2V0RmluYW5jaWFsVHJhbnNh",
+            "Y3Rpb25MaW5lUGFnZVJlc01lc3NhZ2USDgoGU3RhdHVzGAEgASgFEisKBXRp",
+            "dGxlGAIgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEl8KBmVy",
+            "cm9ycxgDIAMoCzJPLmFwaS5zYW5lZGFzc2V0cy52MS5kdG8uQXNzZXRGaW5h",
+            "bmNpYWxUcmFuc2FjdGlvbkxpbmVQYWdlUmVzTWVzc2FnZS5FcnJvcnNFbnRy",
+            "eRJKCgRkYXRhGAQgASgLMjwuYXBpLnNhbmVkYXNzZXRzLnYxLmR0by5Bc3Nl",
+            "dEZpbmFuY2lhbFRyYW5zYWN0aW9uTGluZVBhZ2VSZXMaLQoLRXJyb3JzRW50",
+            "cnkSCwoDa2V5GAEgASgJEg0KBXZhbHVlGAIgASgJOgI4AUJ9qgIkQXBwLkdy",
+            "cGMuUHJvdG9idWYuU2FuZWRBc3NldHMudjEuRFRPygIkQXBwXEdycGNcUHJv",
+            "dG9idWZcU2FuZWRBc3NldHNcdjFcRFRP4gIsQXBwXEdycGNcUHJvdG9idWZc",
+            "U2FuZWRBc3NldHNcdjFcR1BCTWV0YWRhdGFiBnByb3RvMw=="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.StructReflection.Descriptor, global::App.Grpc.Protobuf.Common.Financial.CommonEnumReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AddAssetFinancialTransactionLineReqDto), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AddAssetFinancialTransactionLineReqDto.Parser, new[]{ "Id", "TransactionId", "TransactionStatus", "TransactionType", "TransactionNo", "LineNo", "AccountId", "AccountCode", "CurrencyCode", "DrCr", "Amount", "ExchangeRate", "LocalAmount", "Name", "AssetCode", "Dim1", "Dim2", "Dim3", "Dim4", "Dim5", "TransactionDate", "PostedAt", "BatchId", "CorrelationId", "ReferenceId", "ReferenceGroupId", "Meta", "Properties" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.UpdateAssetFinancialTransactionLineReqDto), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.UpdateAssetFinancialTransactionLineReqDto.Parser, new[]{ "Id", "TransactionId", "TransactionStatus", "TransactionType", "TransactionNo", "LineNo", "AccountId", "AccountCode", "CurrencyCode", "DrCr", "Amount", "ExchangeRate", "LocalAmount", "Name", "AssetCode", "Dim1", "Dim2", "Dim3", "Dim4", "Dim5", "TransactionDate", "PostedAt", "BatchId", "CorrelationId", "ReferenceId", "ReferenceGroupId", "Meta", "Properties" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineListRes), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineListRes.Parser, new[]{ "Items" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineRes), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineRes.Parser, new[]{ "Id", "TransactionId", "TransactionStatus", "TransactionType", "TransactionNo", "LineNo", "AccountId", "AccountCode", "CurrencyCode", "DrCr", "Amount", "ExchangeRate", "LocalAmount", "Name", "AssetCode", "Dim1", "Dim2", "Dim3", "Dim4", "Dim5", "TransactionDate", "PostedAt", "BatchId", "CorrelationId", "ReferenceId", "ReferenceGroupId", "Meta", "CreatedBy", "CreatedAt", "Properties" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineResMessage), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineListResMessage), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLineListResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLinePageRes), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLinePageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLinePageResMessage), global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetFinancialTransactionLinePageResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
+          }));
+    }
+    #endregion
+  }
+}
+
+#endregion Designer generated code
