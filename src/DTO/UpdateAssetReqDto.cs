@@ -308,8 +308,8 @@ public sealed class UpdateAssetReqDto : pb::IMessage<UpdateAssetReqDto>
   }
   /// <summary>Field number for the "depreciate" field.</summary>
   public const int DepreciateFieldNumber = 22;
-  private global::App.Grpc.Protobuf.Common.V1.DTO.Depreciation depreciate_;
-  public global::App.Grpc.Protobuf.Common.V1.DTO.Depreciation Depreciate {
+  private global::App.Grpc.Protobuf.VelvoTra.v1.DTO.Depreciation depreciate_;
+  public global::App.Grpc.Protobuf.VelvoTra.v1.DTO.Depreciation Depreciate {
     get { return depreciate_; }
     set {
       depreciate_ = value;
@@ -318,14 +318,14 @@ public sealed class UpdateAssetReqDto : pb::IMessage<UpdateAssetReqDto>
 
   /// <summary>Field number for the "asset_fund" field.</summary>
   public const int AssetFundFieldNumber = 23;
-  private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.Common.V1.DTO.AssetsFund> _repeated_assetFund_codec
-      = pb::FieldCodec.ForMessage(186, global::App.Grpc.Protobuf.Common.V1.DTO.AssetsFund.Parser);
-  private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.Common.V1.DTO.AssetsFund> assetFund_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.Common.V1.DTO.AssetsFund>();
+  private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetsFund> _repeated_assetFund_codec
+      = pb::FieldCodec.ForMessage(186, global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetsFund.Parser);
+  private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetsFund> assetFund_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetsFund>();
   /// <summary>
   /// There is no setter, so the list instance lives as long as the message. Callers add, remove or
   /// clear entries in place.
   /// </summary>
-  public pbc::RepeatedField<global::App.Grpc.Protobuf.Common.V1.DTO.AssetsFund> AssetFund {
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.VelvoTra.v1.DTO.AssetsFund> AssetFund {
     get { return assetFund_; }
   }
   /// <summary>Field number for the "is_depreciable" field.</summary>
@@ -1498,7 +1498,7 @@ public sealed class UpdateAssetReqDto : pb::IMessage<UpdateAssetReqDto>
     // other.Depreciate keep the values already here.
     if (other.depreciate_ != null) {
       if (depreciate_ == null) {
-        Depreciate = new global::App.Grpc.Protobuf.Common.V1.DTO.Depreciation();
+        Depreciate = new global::App.Grpc.Protobuf.VelvoTra.v1.DTO.Depreciation();
       }
       Depreciate.MergeFrom(other.Depreciate);
     }
@@ -1884,7 +1884,7 @@ public sealed class UpdateAssetReqDto : pb::IMessage<UpdateAssetReqDto>
         // data overlays earlier data and does not discard it.
         case 178: {
           if (depreciate_ == null) {
-            Depreciate = new global::App.Grpc.Protobuf.Common.V1.DTO.Depreciation();
+            Depreciate = new global::App.Grpc.Protobuf.VelvoTra.v1.DTO.Depreciation();
           }
           input.ReadMessage(Depreciate);
           break;
