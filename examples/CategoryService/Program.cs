@@ -51,14 +51,14 @@ namespace CategoryService
                 {
                     var added = await client.AddAsync(new AddCategoryReqDto { Name = name, AssetGroupId = "group-1" });
                     Print("Add " + name, added);
-                    firstId ??= added.Data?.Id;
+                    firstId ??= added.Data.Id;
                 }
-                Print("GetById " + firstId, await client.GetByIdAsync(new CommonActionByIdReqDto { Id = firstId ?? "" }));
+                Print("GetById " + firstId, await client.GetByIdAsync(new CommonActionByIdReqDto { Id = firstId }));
                 Print("GetAll", await client.GetAllAsync(new CommonGetAllReqDto()));
                 Print("LookupGetAll", await client.LookupGetAllAsync(new CommonGetAllReqDto()));
                 try
                 {
-                    await client.DeleteAsync(new CommonActionByIdReqDto { Id = firstId ?? "" });
+                    await client.DeleteAsync(new CommonActionByIdReqDto { Id = firstId });
                 }
                 catch (RpcException e)
                 {
