@@ -14,12 +14,6 @@ namespace App.Grpc.Protobuf.VelvoTra.v1.DTO {
   public static partial class AssetmovesV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/velvotra/v1/assetmoves-v1-dtos.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
     static AssetmovesV1DtosReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(

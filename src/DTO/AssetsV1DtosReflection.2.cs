@@ -11,18 +11,6 @@ namespace App.Grpc.Protobuf.VelvoTra.v1.DTO {
   public static partial class AssetsV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/velvotra/v1/assets-v1-dtos.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      // This getter returns the same instance on every call. The message types declared in the
-      // data take their descriptors from this one object.
-      get { return descriptor; }
-    }
-    /// <summary>
-    /// This field is assigned only by the static constructor. Once type initialization succeeds it
-    /// is never null, so no getter needs a null check.
-    /// </summary>
-    private static pbr::FileDescriptor descriptor;
-
     /// <summary>
     /// The CLR runs this static constructor once per application domain, with its own locking,
     /// before Descriptor is first read. Descriptor is therefore fully built before any reader sees
